@@ -17,59 +17,59 @@ namespace Obsalin
     public class OlxUserData
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string pb;
+        private string _about;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private bool pc;
+        private bool _anonymous;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private bool pd;
+        private bool _hasPhone;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int pe;
+        private int _id;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private OlxUserImages[] pf;
+        private OlxUserImages[] _images;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private bool pg;
+        private bool _isBanned;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private bool ph;
+        private bool _isBusiness;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private bool pi;
+        private bool _isPhoneVisible;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string pj;
+        private string _lang;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private object pk;
+        private object _locations;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string pl;
+        private string _name;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private bool pm;
+        private bool _nameProvided;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string pn;
+        private string _phone;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private OlxShowroomAddress po;
+        private OlxShowroomAddress _showroomAddress;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string pp;
+        private string _verificationStatus;
 
         public string about
         {
             get
             {
-                return this.pb;
+                return this._about;
             }
             set
             {
-                this.pb = value;
+                this._about = value;
             }
         }
 
@@ -81,11 +81,11 @@ namespace Obsalin
         {
             get
             {
-                return this.pc;
+                return this._anonymous;
             }
             set
             {
-                this.pc = value;
+                this._anonymous = value;
             }
         }
 
@@ -93,11 +93,11 @@ namespace Obsalin
         {
             get
             {
-                return this.pd;
+                return this._hasPhone;
             }
             set
             {
-                this.pd = value;
+                this._hasPhone = value;
             }
         }
 
@@ -109,11 +109,11 @@ namespace Obsalin
         {
             get
             {
-                return this.pe;
+                return this._id;
             }
             set
             {
-                this.pe = value;
+                this._id = value;
             }
         }
 
@@ -126,11 +126,11 @@ namespace Obsalin
         {
             get
             {
-                return this.pf;
+                return this._images;
             }
             set
             {
-                this.pf = value;
+                this._images = value;
             }
         }
 
@@ -138,11 +138,11 @@ namespace Obsalin
         {
             get
             {
-                return this.pg;
+                return this._isBanned;
             }
             set
             {
-                this.pg = value;
+                this._isBanned = value;
             }
         }
 
@@ -150,11 +150,11 @@ namespace Obsalin
         {
             get
             {
-                return this.ph;
+                return this._isBusiness;
             }
             set
             {
-                this.ph = value;
+                this._isBusiness = value;
             }
         }
 
@@ -162,11 +162,11 @@ namespace Obsalin
         {
             get
             {
-                return this.pi;
+                return this._isPhoneVisible;
             }
             set
             {
-                this.pi = value;
+                this._isPhoneVisible = value;
             }
         }
 
@@ -174,11 +174,11 @@ namespace Obsalin
         {
             get
             {
-                return this.pj;
+                return this._lang;
             }
             set
             {
-                this.pj = value;
+                this._lang = value;
             }
         }
 
@@ -190,11 +190,11 @@ namespace Obsalin
         {
             get
             {
-                return this.pk;
+                return this._locations;
             }
             set
             {
-                this.pk = value;
+                this._locations = value;
             }
         }
 
@@ -202,11 +202,11 @@ namespace Obsalin
         {
             get
             {
-                return this.pl;
+                return this._name;
             }
             set
             {
-                this.pl = value;
+                this._name = value;
             }
         }
 
@@ -214,11 +214,11 @@ namespace Obsalin
         {
             get
             {
-                return this.pm;
+                return this._nameProvided;
             }
             set
             {
-                this.pm = value;
+                this._nameProvided = value;
             }
         }
 
@@ -230,11 +230,11 @@ namespace Obsalin
         {
             get
             {
-                return this.pn;
+                return this._phone;
             }
             set
             {
-                this.pn = value;
+                this._phone = value;
             }
         }
 
@@ -245,11 +245,11 @@ namespace Obsalin
         {
             get
             {
-                return this.po;
+                return this._showroomAddress;
             }
             set
             {
-                this.po = value;
+                this._showroomAddress = value;
             }
         }
 
@@ -260,11 +260,11 @@ namespace Obsalin
         {
             get
             {
-                return this.pp;
+                return this._verificationStatus;
             }
             set
             {
-                this.pp = value;
+                this._verificationStatus = value;
             }
         }
 
@@ -284,16 +284,16 @@ namespace Obsalin
     public class OlxUserImages
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string pq;
+        private string _externalId;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int pr;
+        private int _height;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private long ps;
+        private long _id;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string pt;
+        private string _url;
 
         /// <summary>
         /// external_id is text stored apart from the numeric id, and neither value is checked
@@ -303,11 +303,11 @@ namespace Obsalin
         {
             get
             {
-                return this.pq;
+                return this._externalId;
             }
             set
             {
-                this.pq = value;
+                this._externalId = value;
             }
         }
 
@@ -315,11 +315,11 @@ namespace Obsalin
         {
             get
             {
-                return this.pr;
+                return this._height;
             }
             set
             {
-                this.pr = value;
+                this._height = value;
             }
         }
 
@@ -331,11 +331,11 @@ namespace Obsalin
         {
             get
             {
-                return this.ps;
+                return this._id;
             }
             set
             {
-                this.ps = value;
+                this._id = value;
             }
         }
 
@@ -343,11 +343,11 @@ namespace Obsalin
         {
             get
             {
-                return this.pt;
+                return this._url;
             }
             set
             {
-                this.pt = value;
+                this._url = value;
             }
         }
 
@@ -363,28 +363,28 @@ namespace Obsalin
     public class OlxShowroomAddress
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string pu;
+        private string _pincode;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string pv;
+        private string _addressLine1;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string pw;
+        private string _addressLine2;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string px;
+        private string _locality;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string py;
+        private string _city;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string pz;
+        private string _state;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string qa;
+        private string _latitude;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string qb;
+        private string _longitude;
 
         /// <summary>
         /// Pincode keeps its capitalised spelling, unlike the other properties. Renaming it changes
@@ -394,11 +394,11 @@ namespace Obsalin
         {
             get
             {
-                return this.pu;
+                return this._pincode;
             }
             set
             {
-                this.pu = value;
+                this._pincode = value;
             }
         }
 
@@ -406,11 +406,11 @@ namespace Obsalin
         {
             get
             {
-                return this.pv;
+                return this._addressLine1;
             }
             set
             {
-                this.pv = value;
+                this._addressLine1 = value;
             }
         }
 
@@ -418,11 +418,11 @@ namespace Obsalin
         {
             get
             {
-                return this.pw;
+                return this._addressLine2;
             }
             set
             {
-                this.pw = value;
+                this._addressLine2 = value;
             }
         }
 
@@ -430,11 +430,11 @@ namespace Obsalin
         {
             get
             {
-                return this.px;
+                return this._locality;
             }
             set
             {
-                this.px = value;
+                this._locality = value;
             }
         }
 
@@ -442,11 +442,11 @@ namespace Obsalin
         {
             get
             {
-                return this.py;
+                return this._city;
             }
             set
             {
-                this.py = value;
+                this._city = value;
             }
         }
 
@@ -454,11 +454,11 @@ namespace Obsalin
         {
             get
             {
-                return this.pz;
+                return this._state;
             }
             set
             {
-                this.pz = value;
+                this._state = value;
             }
         }
 
@@ -471,11 +471,11 @@ namespace Obsalin
         {
             get
             {
-                return this.qa;
+                return this._latitude;
             }
             set
             {
-                this.qa = value;
+                this._latitude = value;
             }
         }
 
@@ -483,11 +483,11 @@ namespace Obsalin
         {
             get
             {
-                return this.qb;
+                return this._longitude;
             }
             set
             {
-                this.qb = value;
+                this._longitude = value;
             }
         }
 
